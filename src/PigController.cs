@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class PigController : MonoBehaviour
+{
+    public void Dead()
+    {
+        manager.Instance.pigs.Remove(this);
+        Destroy(gameObject);
+    }
+}
